@@ -1252,6 +1252,7 @@ namespace DDS_faultlist1
             // butt_backfilter
             // 
             this.butt_backfilter.BackgroundImage = Event_Record_1.Properties.Resources.back_filter;
+            this.butt_backfilter.Enabled = false;
             this.butt_backfilter.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
             this.butt_backfilter.Location = new Point(724, 323);
             this.butt_backfilter.Name = "butt_backfilter";
