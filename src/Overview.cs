@@ -319,8 +319,9 @@ namespace DDS_faultlist1
             if (but_ListDDS.Enabled)
             {
                 (dglist.DataSource as DataTable).DefaultView.RowFilter = null;
-                // Clears the view back to all records and re-enables both inputs. flag_filter and
-                // filter_text are left as they were.
+                // Clears the view back to all records and re-enables both inputs. flag_filter goes
+                // back to 0, the base level, so the next filter starts from every record.
+                flag_filter = 0;
                 textStartRef.Clear();
                 textStopRef.Clear();
                 dateTimePicker1.Value = DateTime.Now;
@@ -527,7 +528,7 @@ namespace DDS_faultlist1
             }
             // After the decrement, filter_text[flag_filter] is the previous combined filter. At
             // level 0 it is null, which removes the RowFilter.
-            flag_filter--;
+            flag_filter = Math.Max(flag_filter - 1, 0);
             (dglist.DataSource as DataTable).DefaultView.RowFilter = filter_text[flag_filter];
             textStartRef.Clear();
             textStopRef.Clear();

@@ -141,6 +141,20 @@ namespace Event_Record_1.Tests
             Assert.Equal("3", overview.Count.Text);
             Assert.False(overview.butt_backfilter.Enabled);
             Assert.True(overview.butt_Go_Ref.Enabled);
+            FilterRef(overview, "3", "3");
+            Assert.Equal("1", overview.Count.Text);
+            Assert.Equal(new DateTime(2024, 3, 14, 12, 45, 20).ToString(), Find<Label>(overview, "first_date").Text);
+        }
+
+        [Fact]
+        public void Back_filter_at_the_base_level_shows_every_record()
+        {
+            Overview overview = LoadThree();
+            overview.butt_backfilter.Enabled = true;
+            overview.butt_backfilter.PerformClick();
+            Assert.Equal("3", overview.Count.Text);
+            Assert.True(overview.butt_Go_Ref.Enabled);
+            Assert.False(overview.butt_backfilter.Enabled);
         }
 
         [Fact]
