@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using System.IO;
 
@@ -138,16 +139,15 @@ namespace DDS_faultlist1
                 //------------------taking file name for output window and save file
                 filename = System.IO.Path.GetFileNameWithoutExtension(label_Name.Text);
 
-                // A file holding only line breaks also lands here.
-                if (file_text.Length != 0)
+                // The file must hold one whole record once line breaks are removed, with a hex loco
+                // number. Anything else, a file holding only line breaks too, lands in the else.
+                if (file_text.Length > backform.file_format_size.Sum() && int.TryParse(file_text.Substring(1, 4), System.Globalization.NumberStyles.HexNumber, null, out _))
                 {
 
-                    // Skips the first character and takes the next four as a hex number. The file
-                    // needs at least five characters once line breaks are removed, or Substring
-                    // throws. For example, text starting "X1A2B" gives "1A2B", which is 6699.
+                    // Skips the first character and takes the next four as a hex number. For
+                    // example, text starting "X1A2B" gives "1A2B", which is 6699.
                     readlocono = file_text.Substring(1, 4);
-                    // Throws FormatException if those four characters are not all hex digits. Four
-                    // hex digits give 0 to 65535.
+                    // Four hex digits give 0 to 65535.
                     int c = int.Parse(readlocono, System.Globalization.NumberStyles.HexNumber);
                     text_locono.Enabled = true;
                     this.text_identifier.Enabled = true;
@@ -160,7 +160,10 @@ namespace DDS_faultlist1
                 }
                 else
                 {
-                    MessageBox.Show("Error: Empty File");
+                    // The loco number of an earlier file is cleared, so NEXT cannot load this one.
+                    label7.Text = "error in loading file";
+                    text_locono.Clear();
+                    MessageBox.Show(file_text.Length == 0 ? "Error: Empty File" : "Error: Invalid File");
                 }
 
 
@@ -183,6 +186,8 @@ namespace DDS_faultlist1
             if (progressBar1.Value == 100)
             {
                     timer1.Stop();
+                    // Reset, so a later NEXT waits the whole loading time again.
+                    progressBar1.Value = 0;
                     backform frmback = new backform();
                     // Setting Owner lets backform reach this form. An owned form also minimizes
                     // and closes with its owner.

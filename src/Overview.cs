@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -220,8 +221,9 @@ namespace DDS_faultlist1
         private void but_bgdata_Click(object sender, EventArgs e)
         {
             BGDATA checkWindow = new BGDATA();
-            // This BGDATA instance is created only to read textBox3 and is never shown.
-            if (textBackdata.Text == " next" || checkWindow.textBox3.Text == "Next")
+            // This BGDATA instance is created only to read textBox3 and is never shown. An empty
+            // view has no current row, so nothing opens.
+            if (dglist.CurrentRow != null && (textBackdata.Text == " next" || checkWindow.textBox3.Text == "Next"))
             {
                 BGDATA bgWindow = new BGDATA();
                 readref = dglist.CurrentRow.Cells[0].Value.ToString();
@@ -244,6 +246,7 @@ namespace DDS_faultlist1
                 if (!int.TryParse(textStartRef.Text, out startValue) || !int.TryParse(textStopRef.Text, out stopValue))
                 {
                     MessageBox.Show("Enter Numeric Value!!!");
+                    return;
                 }
                 else if (int.Parse(textStartRef.Text) > int.Parse(textStopRef.Text))
                 {
@@ -251,10 +254,12 @@ namespace DDS_faultlist1
                     // takes the first row as the minimum and row number_of_records - 1 as the
                     // maximum.
                     MessageBox.Show("Stop Reference Should be Greater Than Start Reference");
+                    return;
                 }
                 else if (int.Parse(textStartRef.Text) < int.Parse(backform.dt1.Rows[0][0].ToString()) || int.Parse(textStopRef.Text) > int.Parse(backform.dt1.Rows[backform.number_of_records - 1][0].ToString()))
                 {
                     MessageBox.Show("Index out of range");
+                    return;
                 }
                 else
                 {
@@ -440,11 +445,11 @@ namespace DDS_faultlist1
             {
                 // DataColumn expressions expect #MM/dd/yyyy# date literals, so the format is fixed
                 // here instead of following the current culture.
-                filter_temp_string = filter_text[flag_filter] + " AND Date_Time >= #" + time1.ToString("MM/dd/yyyy HH:mm:ss") + "# AND Date_Time <= #" + time2.ToString("MM/dd/yyyy HH:mm:ss") + "#";
+                filter_temp_string = filter_text[flag_filter] + " AND Date_Time >= #" + time1.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "# AND Date_Time <= #" + time2.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "#";
             }
             else
             {
-                filter_temp_string = "Date_Time >= #" + time1.ToString("MM/dd/yyyy HH:mm:ss") + "# AND Date_Time <= #" + time2.ToString("MM/dd/yyyy HH:mm:ss") + "#";
+                filter_temp_string = "Date_Time >= #" + time1.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "# AND Date_Time <= #" + time2.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "#";
             }
             flag_filter++;
             // Marks this level as a time filter for butt_backfilter_Click_1.
@@ -534,12 +539,20 @@ namespace DDS_faultlist1
             textStopRef.Clear();
             dateTimePicker1.Value = DateTime.Now;
             dateTimePicker2.Value = DateTime.Now;
-            // Assumes the restored view has at least one row. Row 0 and the last row are read
-            // unconditionally.
-            dglist.Rows[dglist.Rows.Count - 1].Cells[0].Selected = true;
-            Count.Text = Convert.ToString(dglist.Rows.Count);
-            first_date.Text = Convert.ToString(dglist.Rows[0].Cells[2].Value);
-            last_date.Text = Convert.ToString(dglist.Rows[dglist.Rows.Count - 1].Cells[2].Value);
+            // The restored view may be empty, as after a time filter that matched no record.
+            if (dglist.Rows.Count > 0)
+            {
+                dglist.Rows[dglist.Rows.Count - 1].Cells[0].Selected = true;
+                Count.Text = Convert.ToString(dglist.Rows.Count);
+                first_date.Text = Convert.ToString(dglist.Rows[0].Cells[2].Value);
+                last_date.Text = Convert.ToString(dglist.Rows[dglist.Rows.Count - 1].Cells[2].Value);
+            }
+            else
+            {
+                Count.Text = "0";
+                first_date.Text = "NA";
+                last_date.Text = "NA";
+            }
             // At the base level there is nothing left to pop, so Back Filter and List all Events
             // are disabled.
             if (flag_filter == 0)

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DDS_faultlist1;
@@ -30,6 +31,41 @@ namespace Event_Record_1.Tests
         static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls[name];
+        }
+
+        /// <summary>
+        /// Runs click while a timer answers each dialog that it opens: the file dialog gets fileName
+        /// and Open, a message box is closed. Returns the number of message boxes.
+        /// </summary>
+        static int Answer(Action click, string fileName = null)
+        {
+            int messages = 0;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.Modal);
+                ComboBox nameBox = dialog == null ? null : dialog.Controls.OfType<ComboBox>().FirstOrDefault(box => box.DropDownStyle == ComboBoxStyle.DropDown);
+                if (nameBox != null)
+                {
+                    nameBox.Text = fileName;
+                    dialog.Controls.OfType<Button>().First(button => button.Text == "Open").PerformClick();
+                }
+                else if (dialog != null)
+                {
+                    messages++;
+                    dialog.Close();
+                }
+            };
+            timer.Start();
+            try
+            {
+                click();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+            return messages;
         }
 
         static Overview LoadOverview(string fileText)
@@ -77,6 +113,34 @@ namespace Event_Record_1.Tests
         }
 
         [Fact]
+        public void Upload_shows_the_loco_number_and_rejects_a_file_without_a_record()
+        {
+            DDS_upload upload = new DDS_upload();
+            upload.Show();
+            Button open = Find<Button>(upload, "but_upload");
+            TextBox locono = Find<TextBox>(upload, "text_locono");
+            string path = Path.Combine(Path.GetTempPath(), "DDS_upload_test.TXT");
+            File.WriteAllText(path, Record1 + "\r\n" + Record2 + "\r\n");
+            Assert.Equal(0, Answer(open.PerformClick, path));
+            Assert.Equal("6699", locono.Text);
+            Assert.Equal("6699", DDS_upload.readlocono);
+            Assert.Equal(Record1 + Record2, DDS_upload.file_text);
+            Assert.Equal("file loaded sucessfully", Find<Label>(upload, "label7").Text);
+            foreach (string text in new[] { "S1A2B1403", "SZZZZ14032408301500FF0A1B12340001" })
+            {
+                File.WriteAllText(path, text);
+                Assert.Equal(1, Answer(open.PerformClick, path));
+                Assert.Equal("", locono.Text);
+                Assert.Equal("error in loading file", Find<Label>(upload, "label7").Text);
+                Find<TextBox>(upload, "text_locoshed").Text = "shed";
+                upload.text_identifier.Text = "id";
+                Find<Button>(upload, "but_next").PerformClick();
+                Assert.False(DDS_upload.onetimeload);
+            }
+            File.Delete(path);
+        }
+
+        [Fact]
         public void Backform_loads_whole_records_and_opens_overview()
         {
             Overview overview = LoadOverview(Record1 + Record2 + Record3 + "S1A2B1403");
@@ -97,6 +161,11 @@ namespace Event_Record_1.Tests
         public void Ref_no_filter_shows_the_range()
         {
             Overview overview = LoadThree();
+            Assert.Equal(1, Answer(() => FilterRef(overview, "a", "3")));
+            Assert.Equal("3", overview.Count.Text);
+            Assert.True(Find<TextBox>(overview, "textStartRef").Enabled);
+            Assert.True(overview.butt_Go_Ref.Enabled);
+            Assert.False(overview.butt_backfilter.Enabled);
             FilterRef(overview, "2", "3");
             Assert.Equal("2", overview.Count.Text);
             Assert.Equal(new DateTime(2024, 3, 14, 9, 5, 47).ToString(), Find<Label>(overview, "first_date").Text);
@@ -128,6 +197,12 @@ namespace Event_Record_1.Tests
             overview.butt_backfilter.PerformClick();
             Assert.Equal("3", overview.Count.Text);
             Assert.False(overview.butt_backfilter.Enabled);
+            Assert.True(overview.butt_Go_Ref.Enabled);
+            FilterTime(overview, new TimeSpan(10, 0, 0), new TimeSpan(11, 0, 0));
+            FilterRef(overview, "1", "3");
+            overview.butt_backfilter.PerformClick();
+            Assert.Equal("0", overview.Count.Text);
+            Assert.Equal("NA", Find<Label>(overview, "first_date").Text);
             Assert.True(overview.butt_Go_Ref.Enabled);
         }
 
@@ -172,6 +247,9 @@ namespace Event_Record_1.Tests
                 new[] { "Data_1", "Data_2", "Data_3", "Data_4" }.Select(name => Find<Label>(bgWindow, "label_" + name).Text));
             Find<Button>(bgWindow, "but_back").PerformClick();
             Assert.True(overview.Visible);
+            FilterTime(overview, new TimeSpan(10, 0, 0), new TimeSpan(11, 0, 0));
+            Find<Button>(overview, "but_bgdata").PerformClick();
+            Assert.Empty(Application.OpenForms.OfType<BGDATA>());
         }
     }
 }
