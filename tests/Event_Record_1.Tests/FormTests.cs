@@ -126,14 +126,14 @@ namespace Event_Record_1.Tests
             Assert.Equal("6699", DDS_upload.readlocono);
             Assert.Equal(Record1 + Record2, DDS_upload.file_text);
             Assert.Equal("file loaded sucessfully", Find<Label>(upload, "label7").Text);
+            Find<TextBox>(upload, "text_locoshed").Text = "shed";
+            upload.text_identifier.Text = "id";
             foreach (string text in new[] { "S1A2B1403", "SZZZZ14032408301500FF0A1B12340001" })
             {
                 File.WriteAllText(path, text);
                 Assert.Equal(1, Answer(open.PerformClick, path));
                 Assert.Equal("", locono.Text);
                 Assert.Equal("error in loading file", Find<Label>(upload, "label7").Text);
-                Find<TextBox>(upload, "text_locoshed").Text = "shed";
-                upload.text_identifier.Text = "id";
                 Find<Button>(upload, "but_next").PerformClick();
                 Assert.False(DDS_upload.onetimeload);
             }
