@@ -16,7 +16,6 @@ namespace DDS_faultlist1
         public static bool onetimeload;
 
         public static string file_text; 
-        public static string file_text_temp;
 
 
         private System.ComponentModel.IContainer components;
@@ -130,8 +129,7 @@ namespace DDS_faultlist1
                 //------------Reading the file content and converting it to string-------
                 file_text = System.IO.File.ReadAllText(textBox2.Text);
                 // -- replce -\n and -\r and assigning back to the file_text
-                file_text_temp = file_text.Replace("\n", "").Replace("\r", "");
-                file_text = file_text_temp;
+                file_text = file_text.Replace("\n", "").Replace("\r", "");
 
                 readdatafromform1 = textBox2.Text;
                 label_Name.Text = readdatafromform1;
