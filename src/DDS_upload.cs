@@ -12,7 +12,7 @@ namespace DDS_faultlist1
         /// These statics are shared across screens and outlive this form. The constructor resets
         /// only file_text.
         /// </summary>
-        public static String readdatafromform1, readlocono, readxmlname, filename, locoidentifier, locoshed;
+        public static String readfilepath, readlocono, readxmlname, filename, locoidentifier, locoshed;
         public static bool onetimeload;
 
         public static string file_text; 
@@ -131,8 +131,8 @@ namespace DDS_faultlist1
                 // -- replce -\n and -\r and assigning back to the file_text
                 file_text = file_text.Replace("\n", "").Replace("\r", "");
 
-                readdatafromform1 = textBox2.Text;
-                label_Name.Text = readdatafromform1;
+                readfilepath = textBox2.Text;
+                label_Name.Text = readfilepath;
 
                 //------------------taking file name for output window and save file
                 filename = System.IO.Path.GetFileNameWithoutExtension(label_Name.Text);
@@ -146,11 +146,11 @@ namespace DDS_faultlist1
                     // example, text starting "X1A2B" gives "1A2B", which is 6699.
                     readlocono = file_text.Substring(1, 4);
                     // Four hex digits give 0 to 65535.
-                    int c = int.Parse(readlocono, System.Globalization.NumberStyles.HexNumber);
+                    int loco_number = int.Parse(readlocono, System.Globalization.NumberStyles.HexNumber);
                     text_locono.Enabled = true;
                     this.text_identifier.Enabled = true;
                     this.text_locoshed.Enabled = true;
-                    text_locono.Text = Convert.ToString(c);
+                    text_locono.Text = Convert.ToString(loco_number);
                     text_locono.Enabled = false;
                     // readlocono is overwritten with the decimal text, so later readers get 6699
                     // rather than "1A2B".
