@@ -181,7 +181,7 @@ namespace DDS_faultlist1
 
             // Each tick adds 2 from 0, so Value reaches the default Maximum of 100 after 50 ticks.
             // At the default timer interval of 100 ms, that is about five seconds.
-            if (progressBar1.Value == 100)
+            if (progressBar1.Value == progressBar1.Maximum)
             {
                     timer1.Stop();
                     // Reset, so a later NEXT waits the whole loading time again.
