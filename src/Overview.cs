@@ -241,9 +241,8 @@ namespace DDS_faultlist1
         {
             if (textStartRef.Text != "" && textStopRef.Text != "")
             {
-                int startValue, stopValue;
                 // TryParse rejects non-numeric or out-of-int text before any int.Parse below runs.
-                if (!int.TryParse(textStartRef.Text, out startValue) || !int.TryParse(textStopRef.Text, out stopValue))
+                if (!int.TryParse(textStartRef.Text, out _) || !int.TryParse(textStopRef.Text, out _))
                 {
                     MessageBox.Show("Enter Numeric Value!!!");
                     return;
@@ -432,8 +431,8 @@ namespace DDS_faultlist1
             string[] dateParts = firstRecordTime.Split(' ');
             // Example: picker time 08:30:00 gives time1 = <first-record date> 08:30:00. A window
             // crossing midnight cannot be expressed.
-            time1 = Convert.ToDateTime(dateParts[0].ToString() + " " + dateTimePicker1.Value.TimeOfDay.ToString());
-            time2 = Convert.ToDateTime(dateParts[0].ToString() + " " + dateTimePicker2.Value.TimeOfDay.ToString());
+            time1 = Convert.ToDateTime(dateParts[0] + " " + dateTimePicker1.Value.TimeOfDay.ToString());
+            time2 = Convert.ToDateTime(dateParts[0] + " " + dateTimePicker2.Value.TimeOfDay.ToString());
             // Compared against column file_format_size.Count()+1 of the first and last records,
             // which are treated as the earliest and latest times.
             if (time1 < Convert.ToDateTime(backform.dt1.Rows[0][backform.file_format_size.Count() + 1]) || time2 > Convert.ToDateTime(backform.dt1.Rows[backform.number_of_records - 1][backform.file_format_size.Count() + 1]))
